@@ -1,0 +1,248 @@
+using System;
+using System.Drawing;
+using System.Net;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+using System.Net.Http;
+using System.Collections.Generic;
+using System.Management;
+
+namespace elnevik
+{
+    partial class Servidor
+    {
+        Configuracion configuracion;
+
+        private static readonly string LLAVE_PAGINAWEBCS = "LLAVE_PAGINA_WEB_PLACEHOLDER";
+
+        // Produccion Https
+        string servidorCs = "https://licenciamiento.example/";
+        internal object[] solicitudPrueba(string empresa, string producto,
+            string llave, string sitio, string rfc, string razonSocial,
+            string Domicilio, string Contacto, string Telefono, string Correo, string NombreDistribuidor, int peticionMaxima)
+        {
+            // Solicitud de serie de prueba al servidor
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+            WebProxy proxy = new WebProxy();
+            HttpClientHandler handler = new HttpClientHandler
+            {
+            };
+            HttpClient client = new HttpClient(handler);
+            try
+            {
+                var values = new Dictionary<string, string>
+                        {
+                            { "producto", producto},
+                            { "Sitio", sitio},
+                            { "cliente", empresa},
+                            { "Razonsocial", razonSocial},
+                            { "RFC", rfc},
+                            { "Contacto", Contacto},
+                            { "Telefono", Telefono},
+                            { "Domicilio", Domicilio},
+                            { "Correo", Correo},
+                            { "Distribuidor", NombreDistribuidor}
+                        };
+
+                var content = new FormUrlEncodedContent(values);
+                var response = client.PostAsync(servidorCs + "api/Apiserialprueba", content).Result;
+                Console.WriteLine("Datos Enviados");
+                var result = response.Content.ReadAsStringAsync().Result;
+                dynamic array = JsonConvert.DeserializeObject(result);
+
+                if (int.Parse((string)array["Estatus"]) == 1)
+                {
+                    string serie = array["serie"];
+                    // si la serie se obtuvo correctamente se intentara registrar
+                    // la primera version de prueba se limitara a 30 peticiones
+                    string version = "1";
+                    string peticiones = "30";
+
+                    // se intentara registrar los datos en la base de datos y guardar en JSON
+                    Configuracion configuracion = new Configuracion();
+                    configuracion.guardarDatosActivacion(peticiones, version, serie, llave);
+
+                    object[] datosActivacion = { 1, "" };
+                    return datosActivacion;
+                }
+                else
+                {
+                    object[] datosActivacion = {
+                        0,
+                        array["errors"]
+                    };
+                    return datosActivacion;
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Error:" + ex);
+                object[] datosActivacion = { 0, ex.Message };
+                return datosActivacion;
+            }
+        }
+        internal Bitmap cargarimagenservidor(string ruta)
+        {
+            try
+            {
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+
+                var request = (HttpWebRequest)WebRequest.Create(servidorCs + ruta);
+
+                using (var response = request.GetResponse())
+                using (var stream = response.GetResponseStream())
+
+                    return (Bitmap)Bitmap.FromStream(stream);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+        }
+        internal Bitmap cargarImagenProducto(string empresa, string producto)
+        {
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+            HttpClient client = new HttpClient();
+            var _producto =     client.GetAsync(servidorCs + "api/Apiserialproducto/" + producto).Result;
+
+            var resultproducto = _producto.Content.ReadAsStringAsync().Result;
+
+            dynamic arrproducto = JsonConvert.DeserializeObject(resultproducto);
+
+            try
+            {
+                string rutadeimagen = arrproducto["imagen"];
+                string rutaimgraiz = "";
+
+                if (rutadeimagen != "")
+                {
+                    rutaimgraiz = rutadeimagen;
+                }
+                else
+                {
+                    //no exite imagen
+                    return null;
+                }
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+                var request = (HttpWebRequest)WebRequest.Create(servidorCs + rutaimgraiz);
+
+                using (var response = request.GetResponse())
+                using (var stream = response.GetResponseStream())
+
+                    return (Bitmap)Bitmap.FromStream(stream);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+        }
+        internal string cargarempresa(string empresa)
+        {
+            try
+            {
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+                WebProxy proxy = new WebProxy();
+                HttpClientHandler handler = new HttpClientHandler
+                {
+                };
+                HttpClient client = new HttpClient(handler);
+                var _empresa = client.GetAsync(servidorCs + "api/Apiserialempresa/" + empresa).Result;
+                var resultempresa = _empresa.Content.ReadAsStringAsync().Result;
+                dynamic arrempresa = JsonConvert.DeserializeObject(resultempresa);
+                string Razon_social = arrempresa["Nombre"];
+
+                return Razon_social;
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+                return "";
+            }
+        }
+        internal object[] obtenerDatosCliente(string empresa,string producto,string serie, string sitio, string llave)
+        {
+            try
+            {
+                configuracion = new Configuracion();
+                int estatus = 0;
+                object[] someArray = { estatus };
+
+                UriBuilder uri = new UriBuilder(servidorCs + "api/Apiserialserie/" + serie);
+                uri.Query = "producto=" + producto + "&empresa=" + empresa + "&sitio=" + sitio;
+
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+
+                WebProxy proxy = new WebProxy();
+                HttpClientHandler handler = new HttpClientHandler
+                {
+                };
+                HttpClient client = new HttpClient(handler);
+                
+
+                var _serie = client.GetAsync(uri.Uri).Result;
+                var resultserie = _serie.Content.ReadAsStringAsync().Result;
+                dynamic arrserie = JsonConvert.DeserializeObject(resultserie);
+                string consultaEstatusServidor = arrserie["Estatus"];
+                if (int.Parse(consultaEstatusServidor) == 1)
+                {
+
+                    int infoCorrectaDelCliente = 1;
+                    object[] datosCliente = {
+                    infoCorrectaDelCliente,
+                    arrserie["RFC"],
+                    arrserie["Razon_social"],
+                    arrserie["Domicilio"],
+                    arrserie["Contacto"],
+                    arrserie["Telefono"],
+                    arrserie["Correo"],
+                    arrserie["Distribuidor"],
+                    arrserie["cliente"]
+                    };
+
+                    configuracion.escribirValorPorLlaveJson("Estado", "", llave);
+                    Console.WriteLine(datosCliente);
+                    return datosCliente;
+                }
+                else if(int.Parse(consultaEstatusServidor) == 0)
+                {
+                    configuracion.escribirValorPorLlaveJson("Estado", "N", llave);
+                    MessageBox.Show("No se ha podido acceder ha esta serie", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                return someArray;
+            }
+            catch (Exception ex)
+            {
+                // en el catch se valida si existe conexion a internet, ya que sin ella
+                // no tiene sentido mostrar el error de acceso a la serie
+
+                if (conexionInternet())
+                {
+                    Configuracion f0 = new Configuracion();
+                    MessageBox.Show("No se ha podido acceder ha esta serie", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    f0.escribirValorPorLlaveJson("Estado", "N", llave);
+                }
+                Console.WriteLine(ex.Message);
+                object[] datosCliente = { 0, "", "", "", "", "", "", "", "" };
+                return datosCliente;
+            }
+        }
+        internal int aplicarRevocacion(string serieActual, string sitio)
+        {
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+            WebProxy proxy = new WebProxy();
+            var handler = new HttpClientHandler
+            {
+            };
+            var Client = new HttpClient(handler);
+            var result = Client.DeleteAsync(servidorCs + $"api/ApiseriesbySeries/{serieActual}").Result.Content.ReadAsStringAsync().Result;
+            dynamic array = JsonConvert.DeserializeObject(result);
+            var content = new FormUrlEncodedContent(new Dictionary<string,string>() { { "llave", LLAVE_PAGINAWEBCS }, { "serie", serieActual }, { "sitio", sitio }, { "dispositivo", "1" } });
+            
+
+
+            return int.Parse((string)array["Estatus"]);
+        }
+    }
+}
