@@ -5,7 +5,6 @@ using System;
 using System.Management;
 using System.Net.Http;
 using System.Windows.Forms;
-using static elnevik.Licencias;
 
 
 namespace elnevik

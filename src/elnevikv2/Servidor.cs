@@ -9,7 +9,6 @@ namespace elnevik
 {
     partial class Servidor
     {
-        Configuracion configuracion;
         public bool solicitarEstadoServidor(string empresa, string producto, string serie, string sitio, string llaveCifrado)
         {
             //Adapta el protocolo de seguridad a tls 1.2

@@ -6,17 +6,17 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using System.Collections.Generic;
 using System.Management;
+using System.Configuration;
 
 namespace elnevik
 {
     partial class Servidor
     {
-        Configuracion configuracion;
 
         private static readonly string LLAVE_PAGINAWEBCS = "LLAVE_PAGINA_WEB_PLACEHOLDER";
 
         // Produccion Https
-        string servidorCs = "https://licenciamiento.example/";
+        string servidorCs = ConfigurationManager.AppSettings["servidorCs"] ?? "https://licenciamiento.example/";
         internal object[] solicitudPrueba(string empresa, string producto,
             string llave, string sitio, string rfc, string razonSocial,
             string Domicilio, string Contacto, string Telefono, string Correo, string NombreDistribuidor, int peticionMaxima)

@@ -7,7 +7,6 @@ namespace elnevik
 {
     partial class Servidor
     {
-        private Configuracion configuracion;
         public bool actualizardatos(String empresa, String producto, String serie, String sitio, String peticiones, String llaveCifrado)
         {
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;

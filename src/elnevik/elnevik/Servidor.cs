@@ -10,7 +10,6 @@ namespace elnevik
 {
     partial class Servidor
     {
-        Configuracion configuracion;
 
         
         internal Object[] enviarSerialInicial(string empresa, string producto, string serie, string sitio, string rfc, string razonsocial, string domicilio, string contacto, string telefono, string correo, string distribuidor, string llaveCifrado, int peticionMaxima)
