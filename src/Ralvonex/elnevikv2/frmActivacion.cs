@@ -13,7 +13,7 @@ namespace elnevik
         private readonly string _llave;
         private int _peticionMaxima;
 
-        bool cerrar = true;
+        protected bool cerrar = true;
         int intentos = 5;
 
         Configuracion configuracion;
