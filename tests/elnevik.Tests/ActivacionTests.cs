@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace elnevik.Tests
+{
+    public class ActivacionTests
+    {
+        private static readonly object[] objetos = { "EMPRESA", "CONTABILIDAD", Ventanas.LLAVE, 3 };
+
+        [Fact]
+        public void BuscarSerieCuentaLosIntentos()
+        {
+            var mensajes = new string[2];
+            Ventanas.Ejecutar(() =>
+            {
+                frmActivacion ventana = new frmActivacion(objetos);
+                ventana.Show();
+                Ventanas.Invocar(ventana, "tbNumeroSerie_KeyUp", new KeyEventArgs(Keys.Return));
+                mensajes[0] = Ventanas.Control(ventana, "lblMensaje").Text;
+                Ventanas.Control(ventana, "tbNumeroSerie").Text = "SERIE-INEXISTENTE";
+                Ventanas.Invocar(ventana, "tbNumeroSerie_KeyUp", new KeyEventArgs(Keys.Return));
+                mensajes[1] = Ventanas.Control(ventana, "lblMensaje").Text;
+                ventana.Dispose();
+            });
+
+            Assert.Equal("Campo numero de serie vacio. Intentos restantes: 4", mensajes[0]);
+            Assert.Equal("No se ha encontrado esta serie. Intentos restantes: 3", mensajes[1]);
+        }
+
+        [Fact]
+        public void ActivarMuestraElRechazoDelServidor()
+        {
+            var dialogos = Ventanas.Ejecutar(() =>
+            {
+                frmActivacion ventana = new frmActivacion(objetos);
+                ventana.Show();
+                foreach (string campo in new[] { "tbCliente", "tbRfc", "tbRazonSocial", "tbDomicilio", "tbContacto", "tbTelefono", "tbNombreDistribuidor" })
+                {
+                    Ventanas.Control(ventana, campo).Text = "DATO";
+                }
+                Ventanas.Control(ventana, "tbCorreo").Text = "contacto@empresa.mx";
+                Ventanas.Control(ventana, "tbNumeroSerie").Text = "AAAA-1111";
+                Ventanas.Invocar(ventana, "btnActivar_Click", EventArgs.Empty);
+                ventana.Dispose();
+            });
+
+            Assert.Equal("La serie AAAA-1111 no es válida para CONTABILIDAD.", Ventanas.Texto(Assert.Single(dialogos)));
+            Assert.False(new Configuracion().validarExisteArchivo());
+        }
+
+        [Fact]
+        public void CerrarLaActivacionInternaNoTerminaElPrograma()
+        {
+            bool cerrada = false;
+            Ventanas.Ejecutar(() =>
+            {
+                frmActivacionIterno ventana = new frmActivacionIterno(objetos);
+                ventana.Show();
+                ventana.Close();
+                cerrada = ventana.IsDisposed;
+            });
+
+            //si el cierre terminara el programa, esta prueba no llegaria aqui
+            Assert.True(cerrada);
+        }
+    }
+}

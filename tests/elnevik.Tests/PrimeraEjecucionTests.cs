@@ -1,0 +1,55 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace elnevik.Tests
+{
+    public class PrimeraEjecucionTests
+    {
+        private static readonly object[] objetos = { "EMPRESA", "CONTABILIDAD", Ventanas.LLAVE, 3, null };
+
+        private static void llenar(Form ventana, string correo)
+        {
+            foreach (string campo in new[] { "tbCliente", "tbRfc", "tbRazonSocial", "tbDomicilio", "tbContacto", "tbTelefono", "tbNombreDistribuidor" })
+            {
+                Ventanas.Control(ventana, campo).Text = "DATO";
+            }
+            Ventanas.Control(ventana, "tbCorreo").Text = correo;
+        }
+
+        [Fact]
+        public void SolicitarPruebaMuestraElRechazoDelServidor()
+        {
+            var dialogos = Ventanas.Ejecutar(() =>
+            {
+                frmPrincipal ventana = new frmPrincipal(objetos);
+                ventana.Show();
+                llenar(ventana, "contacto@empresa.mx");
+                Ventanas.Invocar(ventana, "btnSolicitarPrueba_Click", EventArgs.Empty);
+                ventana.Dispose();
+            });
+
+            Assert.Equal("CONTABILIDAD: no hay series de prueba disponibles.", Ventanas.Texto(Assert.IsType<frmError>(Assert.Single(dialogos))));
+            Assert.False(new Configuracion().validarExisteArchivo());
+        }
+
+        [Fact]
+        public void SolicitarPruebaValidaLosCampos()
+        {
+            string mensaje = null;
+            var dialogos = Ventanas.Ejecutar(() =>
+            {
+                frmPrincipal ventana = new frmPrincipal(objetos);
+                ventana.Show();
+                Ventanas.Invocar(ventana, "btnSolicitarPrueba_Click", EventArgs.Empty);
+                llenar(ventana, "correo-sin-arroba");
+                Ventanas.Invocar(ventana, "btnSolicitarPrueba_Click", EventArgs.Empty);
+                mensaje = Ventanas.Control(ventana, "lblMensaje").Text;
+                ventana.Dispose();
+            });
+
+            Assert.Equal("Uno o mas campos vacios", Ventanas.Texto(Assert.Single(dialogos)));
+            Assert.Equal("Correo no valido", mensaje);
+        }
+    }
+}

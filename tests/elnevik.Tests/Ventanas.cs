@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace elnevik.Tests
+{
+    //corre las ventanas de una prueba contra el sustituto del servidor de licencias
+    internal static class Ventanas
+    {
+        public const string LLAVE = "LLAVE_DE_PRUEBA";
+
+        static Ventanas()
+        {
+            ServidorLicencias.Program.Iniciar(ConfigurationManager.AppSettings["servidorCs"]);
+        }
+
+        //ejecuta el cuerpo en su propio hilo STA sin archivo de licencia y responde cada dialogo modal que se abra;
+        //devuelve los dialogos en el orden en que se abrieron
+        public static List<Form> Ejecutar(Action cuerpo, Func<Form, DialogResult> respuesta = null)
+        {
+            new Configuracion().eliminarConfiguracion();
+            List<Form> dialogos = new List<Form>();
+            Exception error = null;
+            Thread hilo = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !dialogos.Contains(f)).ToList())
+                    {
+                        dialogos.Add(dialogo);
+                        dialogo.DialogResult = respuesta == null ? DialogResult.OK : respuesta(dialogo);
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    cuerpo();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+                timer.Dispose();
+            });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.Start();
+            hilo.Join();
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+            return dialogos;
+        }
+
+        public static void Invocar(Form ventana, string manejador, EventArgs argumentos)
+        {
+            ventana.GetType().GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ventana, new object[] { null, argumentos });
+        }
+
+        public static Control Control(Form ventana, string nombre)
+        {
+            return ventana.Controls.Find(nombre, true).Single();
+        }
+
+        public static string Texto(Form dialogo)
+        {
+            return ((frmError)dialogo).texto;
+        }
+    }
+}
