@@ -187,6 +187,7 @@ namespace elnevik
         {
             if (cerrar)
             {
+                cerrar = false; //Application.Exit vuelve a cerrar esta ventana
                 Hide();
                 Application.Exit();
                 System.Environment.Exit(0);
