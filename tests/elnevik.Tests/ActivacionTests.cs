@@ -35,11 +35,7 @@ namespace elnevik.Tests
             {
                 frmActivacion ventana = new frmActivacion(objetos);
                 ventana.Show();
-                foreach (string campo in new[] { "tbCliente", "tbRfc", "tbRazonSocial", "tbDomicilio", "tbContacto", "tbTelefono", "tbNombreDistribuidor" })
-                {
-                    Ventanas.Control(ventana, campo).Text = "DATO";
-                }
-                Ventanas.Control(ventana, "tbCorreo").Text = "contacto@empresa.mx";
+                Ventanas.LlenarCliente(ventana, "contacto@empresa.mx");
                 Ventanas.Control(ventana, "tbNumeroSerie").Text = "AAAA-1111";
                 Ventanas.Invocar(ventana, "btnActivar_Click", EventArgs.Empty);
                 ventana.Dispose();

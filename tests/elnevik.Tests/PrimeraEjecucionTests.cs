@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Xunit;
 
 namespace elnevik.Tests
@@ -8,15 +7,6 @@ namespace elnevik.Tests
     {
         private static readonly object[] objetos = { "EMPRESA", "CONTABILIDAD", Ventanas.LLAVE, 3, null };
 
-        private static void llenar(Form ventana, string correo)
-        {
-            foreach (string campo in new[] { "tbCliente", "tbRfc", "tbRazonSocial", "tbDomicilio", "tbContacto", "tbTelefono", "tbNombreDistribuidor" })
-            {
-                Ventanas.Control(ventana, campo).Text = "DATO";
-            }
-            Ventanas.Control(ventana, "tbCorreo").Text = correo;
-        }
-
         [Fact]
         public void SolicitarPruebaMuestraElRechazoDelServidor()
         {
@@ -24,7 +14,7 @@ namespace elnevik.Tests
             {
                 frmPrincipal ventana = new frmPrincipal(objetos);
                 ventana.Show();
-                llenar(ventana, "contacto@empresa.mx");
+                Ventanas.LlenarCliente(ventana, "contacto@empresa.mx");
                 Ventanas.Invocar(ventana, "btnSolicitarPrueba_Click", EventArgs.Empty);
                 ventana.Dispose();
             });
@@ -42,7 +32,7 @@ namespace elnevik.Tests
                 frmPrincipal ventana = new frmPrincipal(objetos);
                 ventana.Show();
                 Ventanas.Invocar(ventana, "btnSolicitarPrueba_Click", EventArgs.Empty);
-                llenar(ventana, "correo-sin-arroba");
+                Ventanas.LlenarCliente(ventana, "correo-sin-arroba");
                 Ventanas.Invocar(ventana, "btnSolicitarPrueba_Click", EventArgs.Empty);
                 mensaje = Ventanas.Control(ventana, "lblMensaje").Text;
                 ventana.Dispose();

@@ -71,6 +71,16 @@ namespace elnevik.Tests
             return ventana.Controls.Find(nombre, true).Single();
         }
 
+        //los datos del cliente de frmActivacion y frmPrincipal
+        public static void LlenarCliente(Form ventana, string correo)
+        {
+            foreach (string campo in new[] { "tbCliente", "tbRfc", "tbRazonSocial", "tbDomicilio", "tbContacto", "tbTelefono", "tbNombreDistribuidor" })
+            {
+                Control(ventana, campo).Text = "DATO";
+            }
+            Control(ventana, "tbCorreo").Text = correo;
+        }
+
         public static string Texto(Form dialogo)
         {
             return ((frmError)dialogo).texto;
