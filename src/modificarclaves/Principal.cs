@@ -99,7 +99,10 @@ namespace elnevik
 
         public void SplashStart()
         {
-            Application.Run(new frmSplashScreen(empresa, producto));
+            using (frmSplashScreen splash = new frmSplashScreen(empresa, producto))
+            {
+                Application.Run(splash);
+            }
         }
 
         public int setuser(string usuario, string tipo)
