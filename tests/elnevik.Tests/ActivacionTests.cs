@@ -48,17 +48,16 @@ namespace elnevik.Tests
         [Fact]
         public void CerrarLaActivacionInternaNoTerminaElPrograma()
         {
-            bool cerrada = false;
-            Ventanas.Ejecutar(() =>
+            bool regreso = false;
+            var dialogos = Ventanas.Ejecutar(() =>
             {
-                frmActivacionIterno ventana = new frmActivacionIterno(objetos);
-                ventana.Show();
-                ventana.Close();
-                cerrada = ventana.IsDisposed;
+                new Principal().activacion("EMPRESA", "CONTABILIDAD", 3);
+                regreso = true;
             });
 
             //si el cierre terminara el programa, esta prueba no llegaria aqui
-            Assert.True(cerrada);
+            Assert.True(regreso);
+            Assert.IsType<frmActivacionIterno>(Assert.Single(dialogos));
         }
     }
 }

@@ -10,17 +10,21 @@ namespace elnevik.Tests
         private readonly string archivo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "configuracion.json");
 
         [Fact]
-        public void GuardaCifradoYLeeConLaMismaLlave()
+        public void GuardaCifradoYPrincipalLeeConSuLlave()
         {
+            Principal principal = new Principal();
             configuracion.eliminarConfiguracion();
-            Assert.Equal("", configuracion.obtenerValorPorLlaveJson("Serie", Ventanas.LLAVE));
+            Assert.Equal("", principal.getserie());
+            Assert.Equal("", principal.solicitarExpansiones());
 
-            configuracion.escribirValorPorLlaveJson("Serie", "SERIE-VIEJA", Ventanas.LLAVE);
-            configuracion.escribirValorPorLlaveJson("Serie", "ABC-123-XYZ", Ventanas.LLAVE);
+            configuracion.escribirValorPorLlaveJson("Serie", "SERIE-VIEJA", Ventanas.LLAVE_PRINCIPAL);
+            configuracion.escribirValorPorLlaveJson("Serie", "ABC-123-XYZ", Ventanas.LLAVE_PRINCIPAL);
+            Assert.Equal("", principal.solicitarExpansiones());
+            configuracion.escribirValorPorLlaveJson("expansiones", "NOMINA,INVENTARIO", Ventanas.LLAVE_PRINCIPAL);
 
-            Assert.Equal("ABC-123-XYZ", configuracion.obtenerValorPorLlaveJson("Serie", Ventanas.LLAVE));
+            Assert.Equal("ABC-123-XYZ", principal.getserie());
+            Assert.Equal("NOMINA,INVENTARIO", principal.solicitarExpansiones());
             Assert.DoesNotContain("ABC-123-XYZ", File.ReadAllText(archivo));
-            Assert.Equal("", configuracion.obtenerValorPorLlaveJson("expansiones", Ventanas.LLAVE));
 
             configuracion.eliminarConfiguracion();
             Assert.False(configuracion.validarExisteArchivo());

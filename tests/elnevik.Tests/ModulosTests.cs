@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 using System.IO;
 using Xunit;
@@ -9,26 +10,28 @@ namespace elnevik.Tests
         [Fact]
         public void CuentaLosUsuariosHastaElMaximoDeLaLicencia()
         {
-            string carpeta = Path.Combine(Path.GetTempPath(), "elnevik-modulos-" + Process.GetCurrentProcess().Id);
-            Directory.CreateDirectory(carpeta);
-            File.Delete(Path.Combine(carpeta, "usuarios.json"));
-            Modulos modulos = new Modulos(carpeta);
+            string usuarios = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "usuarios.json");
+            File.Delete(usuarios);
+            Configuracion configuracion = new Configuracion();
+            configuracion.eliminarConfiguracion();
+            configuracion.escribirValorPorLlaveJson("numUsuarios", "2", Ventanas.LLAVE_PRINCIPAL);
+            Principal principal = new Principal();
 
-            Assert.Equal(1, modulos.login("ANA", "admin", 2));
-            Assert.Equal(1, new Modulos(carpeta).login("LUIS", "captura", 2));
-            Assert.Equal(0, modulos.login("PEDRO", "captura", 2));
-            Assert.Equal(1, modulos.login("ANA", "admin", 2));
+            Assert.Equal(1, principal.setuser("ANA", "admin"));
+            Assert.Equal(1, new Principal().setuser("LUIS", "captura"));
+            Assert.Equal(0, principal.setuser("PEDRO", "captura"));
+            Assert.Equal(1, principal.setuser("ANA", "admin"));
 
             //usuarios registrados por un proceso que ya termino
             Process terminado = Process.Start(new ProcessStartInfo("/bin/true") { UseShellExecute = false });
             terminado.WaitForExit();
-            File.WriteAllText(Path.Combine(carpeta, "usuarios.json"),
+            File.WriteAllText(usuarios,
                 "[{\"usuario\":\"ANA\",\"tipo\":\"admin\",\"proceso\":" + terminado.Id + "},{\"usuario\":\"LUIS\",\"tipo\":\"captura\",\"proceso\":" + terminado.Id + "}]");
-            modulos.Start();
 
-            Assert.Equal(1, modulos.login("PEDRO", "captura", 2));
-            Assert.Equal(1, modulos.login("MARIA", "captura", 2));
-            Directory.Delete(carpeta, true);
+            Assert.Equal(1, principal.setuser("PEDRO", "captura"));
+            Assert.Equal(1, principal.setuser("MARIA", "captura"));
+            File.Delete(usuarios);
+            configuracion.eliminarConfiguracion();
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace elnevik.Tests
@@ -6,6 +8,20 @@ namespace elnevik.Tests
     public class PrimeraEjecucionTests
     {
         private static readonly object[] objetos = { "EMPRESA", "CONTABILIDAD", Ventanas.LLAVE, 3, null };
+
+        [Fact]
+        public void SinArchivoDeLicenciaAbreLaPrimeraEjecucion()
+        {
+            var dialogos = Ventanas.Ejecutar(() => new Principal().llamadaInicial("EMPRESA", "CONTABILIDAD", 3), dialogo =>
+            {
+                //cerrarla sin terminar el programa
+                typeof(frmPrincipal).GetField("cerrar", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialogo, false);
+                return DialogResult.Cancel;
+            });
+
+            Assert.IsType<frmPrincipal>(Assert.Single(dialogos));
+            Assert.False(new Configuracion().validarExisteArchivo());
+        }
 
         [Fact]
         public void SolicitarPruebaMuestraElRechazoDelServidor()

@@ -16,6 +16,8 @@ namespace elnevik.Tests
     internal static class Ventanas
     {
         public const string LLAVE = "LLAVE_DE_PRUEBA";
+        //la llave con que Principal cifra y lee el archivo de licencia
+        public static readonly string LLAVE_PRINCIPAL = (string)typeof(Principal).GetField("LLAVE_CIFRADOCS", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
         static Ventanas()
         {
