@@ -91,8 +91,9 @@ namespace elnevik
 
                 using (var response = request.GetResponse())
                 using (var stream = response.GetResponseStream())
+                using (var imagen = Bitmap.FromStream(stream))
 
-                    return (Bitmap)Bitmap.FromStream(stream);
+                    return new Bitmap(imagen); //copia que no depende del flujo, que se cierra al salir
             }
             catch (Exception ex)
             {
@@ -129,8 +130,9 @@ namespace elnevik
 
                 using (var response = request.GetResponse())
                 using (var stream = response.GetResponseStream())
+                using (var imagen = Bitmap.FromStream(stream))
 
-                    return (Bitmap)Bitmap.FromStream(stream);
+                    return new Bitmap(imagen); //copia que no depende del flujo, que se cierra al salir
             }
             catch (Exception ex)
             {

@@ -107,7 +107,8 @@ namespace elnevik
             WebRequest solicitudUrl = WebRequest.Create(servidorCs  + rutaImagen);
             using (WebResponse respuestaUrl = solicitudUrl.GetResponse())
             using (Stream stream = respuestaUrl.GetResponseStream())
-                return (System.Drawing.Bitmap)System.Drawing.Image.FromStream(stream);
+            using (System.Drawing.Image imagen = System.Drawing.Image.FromStream(stream))
+                return new System.Drawing.Bitmap(imagen); //copia que no depende del flujo, que se cierra al salir
         }
 
 
