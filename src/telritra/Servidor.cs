@@ -103,16 +103,16 @@ namespace elnevik
         }
         internal Bitmap cargarImagenProducto(string empresa, string producto)
         {
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-            HttpClient client = new HttpClient();
-            var _producto =     client.GetAsync(servidorCs + "api/Apiserialproducto/" + producto).Result;
-
-            var resultproducto = _producto.Content.ReadAsStringAsync().Result;
-
-            dynamic arrproducto = JsonConvert.DeserializeObject(resultproducto);
-
             try
             {
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+                HttpClient client = new HttpClient();
+                var _producto =     client.GetAsync(servidorCs + "api/Apiserialproducto/" + producto).Result;
+
+                var resultproducto = _producto.Content.ReadAsStringAsync().Result;
+
+                dynamic arrproducto = JsonConvert.DeserializeObject(resultproducto);
+
                 string rutadeimagen = arrproducto["imagen"];
                 string rutaimgraiz = "";
 
@@ -238,13 +238,21 @@ namespace elnevik
             {
             };
             var Client = new HttpClient(handler);
-            var result = Client.DeleteAsync(servidorCs + $"api/ApiseriesbySeries/{serieActual}").Result.Content.ReadAsStringAsync().Result;
-            dynamic array = JsonConvert.DeserializeObject(result);
-            var content = new FormUrlEncodedContent(new Dictionary<string,string>() { { "llave", LLAVE_PAGINAWEBCS }, { "serie", serieActual }, { "sitio", sitio }, { "dispositivo", "1" } });
+            try
+            {
+                var result = Client.DeleteAsync(servidorCs + $"api/ApiseriesbySeries/{serieActual}").Result.Content.ReadAsStringAsync().Result;
+                dynamic array = JsonConvert.DeserializeObject(result);
+                var content = new FormUrlEncodedContent(new Dictionary<string,string>() { { "llave", LLAVE_PAGINAWEBCS }, { "serie", serieActual }, { "sitio", sitio }, { "dispositivo", "1" } });
             
 
 
-            return int.Parse((string)array["Estatus"]);
+                return int.Parse((string)array["Estatus"]);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Error:" + ex);
+                return 0;
+            }
         }
     }
 }

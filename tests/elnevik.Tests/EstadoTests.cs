@@ -1,3 +1,4 @@
+using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -41,6 +42,18 @@ namespace elnevik.Tests
 
             Form ventana = Assert.IsType<frmEstadoInterno>(Assert.Single(dialogos));
             Assert.Equal("No se encontró la serie en el servidor.", Ventanas.Control(ventana, "lblMensaje").Text);
+        }
+
+        [Fact]
+        public void EstadoInternoConElServidorSinServicioNoTerminaElPrograma()
+        {
+            using (HttpListener sinServicio = Ventanas.SinServicio("api/Apiserialserie/"))
+            {
+                var dialogos = Ventanas.Ejecutar(() => new Principal().verificarEstadoInterno("EMPRESA", "CONTABILIDAD"));
+
+                Form ventana = Assert.IsType<frmEstadoInterno>(Assert.Single(dialogos));
+                Assert.Equal("No se encontró la serie en el servidor.", Ventanas.Control(ventana, "lblMensaje").Text);
+            }
         }
     }
 }

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -61,6 +63,36 @@ namespace elnevik.Tests
                 ExceptionDispatchInfo.Capture(error).Throw();
             }
             return dialogos;
+        }
+
+        //rutas del servidor que contestan una pagina de error en lugar de JSON; la raiz sigue contestando
+        public static HttpListener SinServicio(params string[] rutas)
+        {
+            HttpListener escucha = new HttpListener();
+            foreach (string ruta in rutas)
+            {
+                escucha.Prefixes.Add(ConfigurationManager.AppSettings["servidorCs"] + ruta);
+            }
+            escucha.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext contexto = escucha.GetContext();
+                        byte[] pagina = Encoding.UTF8.GetBytes("Servicio no disponible");
+                        contexto.Response.StatusCode = 503;
+                        contexto.Response.OutputStream.Write(pagina, 0, pagina.Length);
+                        contexto.Response.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                    //se detuvo la escucha
+                }
+            }) { IsBackground = true }.Start();
+            return escucha;
         }
 
         public static void Invocar(Form ventana, string manejador, EventArgs argumentos)

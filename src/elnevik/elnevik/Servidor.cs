@@ -124,21 +124,29 @@ namespace elnevik
             UriBuilder valor = new UriBuilder(servidorCs + "api/Apiserialserie/" + serie);
             valor.Query = "producto=" + producto + "&empresa=" + empresa + "&sitio=" + sitio; //mandamos por Get las variables 
             //leemos la respuesta del servidor 
-            var responde = cliente.GetAsync(valor.Uri).Result;
-            dynamic resp = JsonConvert.DeserializeObject(responde.Content.ReadAsStringAsync().Result);
-            string valoresXestatus = resp["Estatus"];
-            //si el resultado es 1 entonces mandamos la serie y sus datos
-            if (int.Parse(valoresXestatus) == 1)
+            try
             {
-                int num1 = 1;
-                Object[] regreso1 = { num1, (String)resp["producto"]["nombre"], (String)resp["tiposhas"]["display"],
-                resp["Estatus"], resp["Fecha_activacion"], resp["Fecha_vencimiento"],
-                resp["daysrestant"], resp["Usuarios"]};
-                Console.WriteLine(regreso1);
-                return regreso1;
+                var responde = cliente.GetAsync(valor.Uri).Result;
+                dynamic resp = JsonConvert.DeserializeObject(responde.Content.ReadAsStringAsync().Result);
+                string valoresXestatus = resp["Estatus"];
+                //si el resultado es 1 entonces mandamos la serie y sus datos
+                if (int.Parse(valoresXestatus) == 1)
+                {
+                    int num1 = 1;
+                    Object[] regreso1 = { num1, (String)resp["producto"]["nombre"], (String)resp["tiposhas"]["display"],
+                    resp["Estatus"], resp["Fecha_activacion"], resp["Fecha_vencimiento"],
+                    resp["daysrestant"], resp["Usuarios"]};
+                    Console.WriteLine(regreso1);
+                    return regreso1;
+                }
+                else
+                {
+                    return regreso;
+                }
             }
-            else
+            catch (Exception error)
             {
+                Console.WriteLine("Error:" + error.ToString());
                 return regreso;
             }
         }
