@@ -30,20 +30,20 @@ namespace elnevik
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmActivacion));
             this.panel1 = new System.Windows.Forms.Panel();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblEmpresa = new System.Windows.Forms.Label();
             this.pbImagenProducto = new System.Windows.Forms.PictureBox();
             this.gbCliente = new System.Windows.Forms.GroupBox();
             this.lbSerie = new System.Windows.Forms.Label();
             this.lbSitio = new System.Windows.Forms.Label();
             this.tbCliente = new System.Windows.Forms.TextBox();
-            this.lnlCliente = new System.Windows.Forms.Label();
+            this.lblCliente = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.tbNumeroSerie = new System.Windows.Forms.TextBox();
             this.lblMensaje = new System.Windows.Forms.Label();
             this.tbRfc = new System.Windows.Forms.TextBox();
             this.tbNombreDistribuidor = new System.Windows.Forms.TextBox();
-            this.lnlRfc = new System.Windows.Forms.Label();
+            this.lblRfc = new System.Windows.Forms.Label();
             this.lblDistribuidor = new System.Windows.Forms.Label();
             this.lblRazonSocial = new System.Windows.Forms.Label();
             this.tbCorreo = new System.Windows.Forms.TextBox();
@@ -65,7 +65,7 @@ namespace elnevik
             // panel1
             // 
             this.panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
-            this.panel1.Controls.Add(this.label2);
+            this.panel1.Controls.Add(this.lblEmpresa);
             this.panel1.Controls.Add(this.pbImagenProducto);
             this.panel1.Controls.Add(this.gbCliente);
             this.panel1.Controls.Add(this.btnActivar);
@@ -75,15 +75,15 @@ namespace elnevik
             this.panel1.TabIndex = 44;
             this.panel1.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
             // 
-            // label2
+            // lblEmpresa
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(335, 17);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(148, 24);
-            this.label2.TabIndex = 61;
-            this.label2.Text = "Bienvenido....";
+            this.lblEmpresa.AutoSize = true;
+            this.lblEmpresa.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEmpresa.Location = new System.Drawing.Point(335, 17);
+            this.lblEmpresa.Name = "lblEmpresa";
+            this.lblEmpresa.Size = new System.Drawing.Size(148, 24);
+            this.lblEmpresa.TabIndex = 61;
+            this.lblEmpresa.Text = "Bienvenido....";
             // 
             // pbImagenProducto
             // 
@@ -99,12 +99,12 @@ namespace elnevik
             this.gbCliente.Controls.Add(this.lbSerie);
             this.gbCliente.Controls.Add(this.lbSitio);
             this.gbCliente.Controls.Add(this.tbCliente);
-            this.gbCliente.Controls.Add(this.lnlCliente);
+            this.gbCliente.Controls.Add(this.lblCliente);
             this.gbCliente.Controls.Add(this.panel2);
             this.gbCliente.Controls.Add(this.lblMensaje);
             this.gbCliente.Controls.Add(this.tbRfc);
             this.gbCliente.Controls.Add(this.tbNombreDistribuidor);
-            this.gbCliente.Controls.Add(this.lnlRfc);
+            this.gbCliente.Controls.Add(this.lblRfc);
             this.gbCliente.Controls.Add(this.lblDistribuidor);
             this.gbCliente.Controls.Add(this.lblRazonSocial);
             this.gbCliente.Controls.Add(this.tbCorreo);
@@ -151,15 +151,15 @@ namespace elnevik
             this.tbCliente.Size = new System.Drawing.Size(284, 20);
             this.tbCliente.TabIndex = 1;
             // 
-            // lnlCliente
+            // lblCliente
             // 
-            this.lnlCliente.AutoSize = true;
-            this.lnlCliente.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lnlCliente.Location = new System.Drawing.Point(21, 24);
-            this.lnlCliente.Name = "lnlCliente";
-            this.lnlCliente.Size = new System.Drawing.Size(152, 20);
-            this.lnlCliente.TabIndex = 62;
-            this.lnlCliente.Text = "Nombre de la empresa:";
+            this.lblCliente.AutoSize = true;
+            this.lblCliente.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCliente.Location = new System.Drawing.Point(21, 24);
+            this.lblCliente.Name = "lblCliente";
+            this.lblCliente.Size = new System.Drawing.Size(152, 20);
+            this.lblCliente.TabIndex = 62;
+            this.lblCliente.Text = "Nombre de la empresa:";
             // 
             // panel2
             // 
@@ -217,15 +217,15 @@ namespace elnevik
             this.tbNombreDistribuidor.Size = new System.Drawing.Size(284, 20);
             this.tbNombreDistribuidor.TabIndex = 57;
             // 
-            // lnlRfc
+            // lblRfc
             // 
-            this.lnlRfc.AutoSize = true;
-            this.lnlRfc.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lnlRfc.Location = new System.Drawing.Point(134, 50);
-            this.lnlRfc.Name = "lnlRfc";
-            this.lnlRfc.Size = new System.Drawing.Size(39, 20);
-            this.lnlRfc.TabIndex = 44;
-            this.lnlRfc.Text = "RFC:";
+            this.lblRfc.AutoSize = true;
+            this.lblRfc.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRfc.Location = new System.Drawing.Point(134, 50);
+            this.lblRfc.Name = "lblRfc";
+            this.lblRfc.Size = new System.Drawing.Size(39, 20);
+            this.lblRfc.TabIndex = 44;
+            this.lblRfc.Text = "RFC:";
             // 
             // lblDistribuidor
             // 
@@ -373,7 +373,7 @@ namespace elnevik
         private System.Windows.Forms.GroupBox gbCliente;
         private System.Windows.Forms.TextBox tbRfc;
         private System.Windows.Forms.TextBox tbNombreDistribuidor;
-        private System.Windows.Forms.Label lnlRfc;
+        private System.Windows.Forms.Label lblRfc;
         private System.Windows.Forms.Label lblDistribuidor;
         private System.Windows.Forms.Label lblRazonSocial;
         private System.Windows.Forms.TextBox tbCorreo;
@@ -390,9 +390,9 @@ namespace elnevik
         private System.Windows.Forms.TextBox tbNumeroSerie;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Panel panel2;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblEmpresa;
         private System.Windows.Forms.TextBox tbCliente;
-        private System.Windows.Forms.Label lnlCliente;
+        private System.Windows.Forms.Label lblCliente;
         private System.Windows.Forms.Label lbSerie;
         private System.Windows.Forms.Label lbSitio;
     }

@@ -105,10 +105,7 @@ namespace elnevik
 
         private bool validarCorreo()
         {
-            var validEmailAttribute = new EmailAddressAttribute();
-            string email = this.tbCorreo.Text;
-            bool isValidEmail = validEmailAttribute.IsValid(email);
-            return isValidEmail;
+            return new EmailAddressAttribute().IsValid(this.tbCorreo.Text);
         }
 
         private void panel1_Paint(object sender, PaintEventArgs e)
@@ -134,7 +131,7 @@ namespace elnevik
                 {
                     intentos--;
                     lblMensaje.ForeColor = Color.Red;
-                    lblMensaje.Text = $"Campo numero de serie vacio. Intentos restantes: " + intentos.ToString() + "";
+                    lblMensaje.Text = "Campo numero de serie vacio. Intentos restantes: " + intentos.ToString();
                     lblMensaje.Visible = true;
                     return;
                 }
@@ -148,7 +145,7 @@ namespace elnevik
                     if (respuesta[0].ToString() == "1")
                     {
                         lblMensaje.ForeColor = Color.Green;
-                        lblMensaje.Text = $"Serie valida.";
+                        lblMensaje.Text = "Serie valida.";
                         lblMensaje.Visible = true;
                         tbCliente.Text = respuesta[1].ToString();
                         tbRfc.Text = respuesta[2].ToString();
@@ -163,14 +160,14 @@ namespace elnevik
                     {
                         intentos--;
                         lblMensaje.ForeColor = Color.Red;
-                        lblMensaje.Text = "No se ha encontrado esta serie. Intentos restantes: " + intentos.ToString() + "";
+                        lblMensaje.Text = "No se ha encontrado esta serie. Intentos restantes: " + intentos.ToString();
                         lblMensaje.Visible = true;
                     }
                     else if (respuesta[0].ToString() == "2")
                     {
                         intentos--;
                         lblMensaje.ForeColor = Color.Red;
-                        lblMensaje.Text = "Serie ya activa, intente con otra. Intentos restantes: " + intentos.ToString() + "";
+                        lblMensaje.Text = "Serie ya activa, intente con otra. Intentos restantes: " + intentos.ToString();
                         lblMensaje.Visible = true;
                     }
                     Cursor.Current = Cursors.Default;
@@ -216,21 +213,20 @@ namespace elnevik
             if (servidor.conexionInternet())
             {
                 //cargar empresas
-                this.label2.Text = servidor.cargarempresa(this._empresa);
+                this.lblEmpresa.Text = servidor.cargarempresa(this._empresa);
 
                 //cargar productos
-                Bitmap respuesta = servidor.cargarImagenProducto(this._empresa, this._producto);
+                Bitmap imagen = servidor.cargarImagenProducto(this._empresa, this._producto);
 
-                if (respuesta != null)
+                if (imagen != null)
                 {
-                    pbImagenProducto.Image = respuesta;
+                    pbImagenProducto.Image = imagen;
                 }
 
                 //Obtener serie de configuracion
                 if (configuracion.validarExisteArchivo())
                 {
-                    int _valorActivado = int.Parse(configuracion.obtenerValorPorLlaveJson("datos", _llave));
-                    if (_valorActivado == 1) //Verdadero
+                    if (int.Parse(configuracion.obtenerValorPorLlaveJson("datos", _llave)) == 1) //Verdadero
                     {
                         string serie = configuracion.obtenerValorPorLlaveJson("Serie", _llave);
 
@@ -240,17 +236,17 @@ namespace elnevik
                             this.lbSerie.Visible = true;
                         }
                         //Delega al servidor la responsabilidad de obtener los datos con la serie y carga los datos del cliente
-                        object[] respuesta2 = servidor.obtenerDatosCliente(this._empresa, this._producto, serie, sitio, this._llave);
+                        object[] datosCliente = servidor.obtenerDatosCliente(this._empresa, this._producto, serie, sitio, this._llave);
 
-                        if ((int)respuesta2[0] == 1)
+                        if ((int)datosCliente[0] == 1)
                         {
-                            this.tbRfc.Text = respuesta2[1].ToString();
-                            this.tbRazonSocial.Text = respuesta2[2].ToString();
-                            this.tbDomicilio.Text = respuesta2[3].ToString();
-                            this.tbContacto.Text = respuesta2[4].ToString();
-                            this.tbTelefono.Text = respuesta2[5].ToString();
-                            this.tbCorreo.Text = respuesta2[6].ToString();
-                            this.tbNombreDistribuidor.Text = respuesta2[7].ToString();
+                            this.tbRfc.Text = datosCliente[1].ToString();
+                            this.tbRazonSocial.Text = datosCliente[2].ToString();
+                            this.tbDomicilio.Text = datosCliente[3].ToString();
+                            this.tbContacto.Text = datosCliente[4].ToString();
+                            this.tbTelefono.Text = datosCliente[5].ToString();
+                            this.tbCorreo.Text = datosCliente[6].ToString();
+                            this.tbNombreDistribuidor.Text = datosCliente[7].ToString();
                             this.tbNumeroSerie.Text = serie;
 
                             this.tbRfc.ReadOnly = true;

@@ -57,33 +57,33 @@ namespace elnevik
 
                         else if (valor == 0)
                         {
-                            frmError frmRevocar = new frmError
+                            frmError frmError = new frmError
                             {
                                 titulo = "Sin Conexión",
                                 texto = "Tuvimos un error por favor inténtalo de \n" +
                                         "nuevo más tarde, o contacta a tu proveedor."
                             };
-                            frmRevocar.ShowDialog();
+                            frmError.ShowDialog();
                         }
                     }
                     else
                     {
-                        frmError frmRevocacion = new frmError
+                        frmError frmError = new frmError
                         {
                             titulo = "Sin Conexión",
                             texto = "No hay conexión a internet"
                         };
-                        frmRevocacion.ShowDialog();
+                        frmError.ShowDialog();
                     }
                 }
                 else
                 {
-                    frmError frmRevocacion = new frmError
+                    frmError frmError = new frmError
                     {
                         titulo = "Campos vacíos",
                         texto = "Uno o mas campos vacíos"
                     };
-                    frmRevocacion.ShowDialog();
+                    frmError.ShowDialog();
                 }
             }
         }
@@ -94,10 +94,10 @@ namespace elnevik
             if (servidor.conexionInternet())
             {
 
-                System.Drawing.Bitmap data = servidor.cargarImagenProducto(_empresa, _producto);
-                if (data != null)
+                System.Drawing.Bitmap imagen = servidor.cargarImagenProducto(_empresa, _producto);
+                if (imagen != null)
                 {
-                    pbImagenProducto.Image = data;
+                    pbImagenProducto.Image = imagen;
                 }
                 generarSerie();
             }
