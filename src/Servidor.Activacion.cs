@@ -115,29 +115,26 @@ namespace elnevik
         //metodo para validar la serie cada vez que hagamos pruebas
         public Object[] cargarserie(String serie, String producto, String empresa, String sitio)
         {
-            //proporcionamos un valor por default para num
-            int num = 0;
-            Object[] regreso = { num };
+            //proporcionamos un valor por default
+            Object[] regreso = { 0 };
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-            var ck = new HttpClientHandler();
-            var cliente = new HttpClient(ck);
-            UriBuilder valor = new UriBuilder(servidorCs + "api/Apiserialserie/" + serie);
-            valor.Query = "producto=" + producto + "&empresa=" + empresa + "&sitio=" + sitio; //mandamos por Get las variables 
+            var cliente = new HttpClient(new HttpClientHandler());
+            UriBuilder uri = new UriBuilder(servidorCs + "api/Apiserialserie/" + serie);
+            uri.Query = "producto=" + producto + "&empresa=" + empresa + "&sitio=" + sitio; //mandamos por Get las variables 
             //leemos la respuesta del servidor 
             try
             {
-                var responde = cliente.GetAsync(valor.Uri).Result;
-                dynamic resp = JsonConvert.DeserializeObject(responde.Content.ReadAsStringAsync().Result);
-                string valoresXestatus = resp["Estatus"];
+                var respuesta = cliente.GetAsync(uri.Uri).Result;
+                dynamic resp = JsonConvert.DeserializeObject(respuesta.Content.ReadAsStringAsync().Result);
+                string estatus = resp["Estatus"];
                 //si el resultado es 1 entonces mandamos la serie y sus datos
-                if (int.Parse(valoresXestatus) == 1)
+                if (int.Parse(estatus) == 1)
                 {
-                    int num1 = 1;
-                    Object[] regreso1 = { num1, (String)resp["producto"]["nombre"], (String)resp["tiposhas"]["display"],
+                    Object[] datosSerie = { 1, (String)resp["producto"]["nombre"], (String)resp["tiposhas"]["display"],
                     resp["Estatus"], resp["Fecha_activacion"], resp["Fecha_vencimiento"],
                     resp["daysrestant"], resp["Usuarios"]};
-                    Console.WriteLine(regreso1);
-                    return regreso1;
+                    Console.WriteLine(datosSerie);
+                    return datosSerie;
                 }
                 else
                 {

@@ -13,8 +13,7 @@ namespace elnevik
     {
         public Object[] datosserie(string serie)
         {
-            int b = 0;
-            object[] result = new object[] { b };
+            object[] result = { 0 };
 
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12; //fuerza el uso de TLS 1.2 en caso de que no se encuentre como por default en las pc actuales
 
@@ -22,30 +21,29 @@ namespace elnevik
             client.DefaultRequestHeaders.Add("api-key", "API_KEY_PLACEHOLDER");
             var resultado = client.GetAsync(servidorCs + "api/datos-serie/" + serie).Result.Content.ReadAsStringAsync().Result;
 
-            dynamic dlts = JsonConvert.DeserializeObject(resultado);
+            dynamic datos = JsonConvert.DeserializeObject(resultado);
 
-            string status = dlts["estatus"];
+            string status = datos["estatus"];
 
             if (int.Parse(status) == 1)
             {
                 result = new object[]
                 {
                 1,
-                (dlts["data"]["cliente"] == null ? string.Empty : (string)dlts["data"]["cliente"]),
-                (dlts["data"]["rfc"] == null ? string.Empty : (string)dlts["data"]["rfc"]),
-                (dlts["data"]["razon"] == null ? string.Empty : (string)dlts["data"]["razon"]),
-                (dlts["data"]["domicilio" ] == null ? string.Empty : (string)dlts["data"]["domicilio"]),
-                (dlts["data"]["contacto" ] == null ? string.Empty : (string)dlts["data"]["contacto"]),
-                (dlts["data"]["telefono" ] == null ? string.Empty : (string)dlts["data"]["telefono"]),
-                (dlts["data"]["correo" ] == null ? string.Empty : (string)dlts["data"]["correo"]),
-                (dlts["data"]["distribuidor" ] == null ? string.Empty : (string)dlts["data"]["distribuidor"])
+                (datos["data"]["cliente"] == null ? string.Empty : (string)datos["data"]["cliente"]),
+                (datos["data"]["rfc"] == null ? string.Empty : (string)datos["data"]["rfc"]),
+                (datos["data"]["razon"] == null ? string.Empty : (string)datos["data"]["razon"]),
+                (datos["data"]["domicilio" ] == null ? string.Empty : (string)datos["data"]["domicilio"]),
+                (datos["data"]["contacto" ] == null ? string.Empty : (string)datos["data"]["contacto"]),
+                (datos["data"]["telefono" ] == null ? string.Empty : (string)datos["data"]["telefono"]),
+                (datos["data"]["correo" ] == null ? string.Empty : (string)datos["data"]["correo"]),
+                (datos["data"]["distribuidor" ] == null ? string.Empty : (string)datos["data"]["distribuidor"])
                 };
                 
             }
             else if (int.Parse(status) == 2)
             {
-                b = 2;
-                result[0] = b; // licencia ya registrada
+                result[0] = 2; // licencia ya registrada
             }
 
             return result;

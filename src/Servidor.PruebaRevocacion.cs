@@ -87,7 +87,7 @@ namespace elnevik
             {
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                var request = (HttpWebRequest)WebRequest.Create(servidorCs + ruta);
+                var request = WebRequest.Create(servidorCs + ruta);
 
                 using (var response = request.GetResponse())
                 using (var stream = response.GetResponseStream())
@@ -107,26 +107,20 @@ namespace elnevik
             {
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 HttpClient client = new HttpClient();
-                var _producto =     client.GetAsync(servidorCs + "api/Apiserialproducto/" + producto).Result;
+                var respuestaProducto = client.GetAsync(servidorCs + "api/Apiserialproducto/" + producto).Result;
 
-                var resultproducto = _producto.Content.ReadAsStringAsync().Result;
+                var resultproducto = respuestaProducto.Content.ReadAsStringAsync().Result;
 
-                dynamic arrproducto = JsonConvert.DeserializeObject(resultproducto);
+                dynamic datosProducto = JsonConvert.DeserializeObject(resultproducto);
 
-                string rutadeimagen = arrproducto["imagen"];
-                string rutaimgraiz = "";
+                string rutadeimagen = datosProducto["imagen"];
 
-                if (rutadeimagen != "")
-                {
-                    rutaimgraiz = rutadeimagen;
-                }
-                else
+                if (rutadeimagen == "")
                 {
                     //no exite imagen
                     return null;
                 }
-                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                var request = (HttpWebRequest)WebRequest.Create(servidorCs + rutaimgraiz);
+                var request = WebRequest.Create(servidorCs + rutadeimagen);
 
                 using (var response = request.GetResponse())
                 using (var stream = response.GetResponseStream())
@@ -145,17 +139,11 @@ namespace elnevik
             try
             {
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                WebProxy proxy = new WebProxy();
-                HttpClientHandler handler = new HttpClientHandler
-                {
-                };
-                HttpClient client = new HttpClient(handler);
-                var _empresa = client.GetAsync(servidorCs + "api/Apiserialempresa/" + empresa).Result;
-                var resultempresa = _empresa.Content.ReadAsStringAsync().Result;
-                dynamic arrempresa = JsonConvert.DeserializeObject(resultempresa);
-                string Razon_social = arrempresa["Nombre"];
-
-                return Razon_social;
+                HttpClient client = new HttpClient(new HttpClientHandler());
+                var respuestaEmpresa = client.GetAsync(servidorCs + "api/Apiserialempresa/" + empresa).Result;
+                var resultempresa = respuestaEmpresa.Content.ReadAsStringAsync().Result;
+                dynamic datosEmpresa = JsonConvert.DeserializeObject(resultempresa);
+                return datosEmpresa["Nombre"];
             }
             catch (Exception ex)
             {
@@ -168,39 +156,33 @@ namespace elnevik
             try
             {
                 configuracion = new Configuracion();
-                int estatus = 0;
-                object[] someArray = { estatus };
+                object[] regreso = { 0 };
 
                 UriBuilder uri = new UriBuilder(servidorCs + "api/Apiserialserie/" + serie);
                 uri.Query = "producto=" + producto + "&empresa=" + empresa + "&sitio=" + sitio;
 
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-                WebProxy proxy = new WebProxy();
-                HttpClientHandler handler = new HttpClientHandler
-                {
-                };
-                HttpClient client = new HttpClient(handler);
+                HttpClient client = new HttpClient(new HttpClientHandler());
                 
 
-                var _serie = client.GetAsync(uri.Uri).Result;
-                var resultserie = _serie.Content.ReadAsStringAsync().Result;
-                dynamic arrserie = JsonConvert.DeserializeObject(resultserie);
-                string consultaEstatusServidor = arrserie["Estatus"];
+                var respuestaSerie = client.GetAsync(uri.Uri).Result;
+                var resultserie = respuestaSerie.Content.ReadAsStringAsync().Result;
+                dynamic datosSerie = JsonConvert.DeserializeObject(resultserie);
+                string consultaEstatusServidor = datosSerie["Estatus"];
                 if (int.Parse(consultaEstatusServidor) == 1)
                 {
 
-                    int infoCorrectaDelCliente = 1;
                     object[] datosCliente = {
-                    infoCorrectaDelCliente,
-                    arrserie["RFC"],
-                    arrserie["Razon_social"],
-                    arrserie["Domicilio"],
-                    arrserie["Contacto"],
-                    arrserie["Telefono"],
-                    arrserie["Correo"],
-                    arrserie["Distribuidor"],
-                    arrserie["cliente"]
+                    1,
+                    datosSerie["RFC"],
+                    datosSerie["Razon_social"],
+                    datosSerie["Domicilio"],
+                    datosSerie["Contacto"],
+                    datosSerie["Telefono"],
+                    datosSerie["Correo"],
+                    datosSerie["Distribuidor"],
+                    datosSerie["cliente"]
                     };
 
                     configuracion.escribirValorPorLlaveJson("Estado", "", llave);
@@ -212,7 +194,7 @@ namespace elnevik
                     configuracion.escribirValorPorLlaveJson("Estado", "N", llave);
                     MessageBox.Show("No se ha podido acceder ha esta serie", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                return someArray;
+                return regreso;
             }
             catch (Exception ex)
             {
@@ -221,9 +203,8 @@ namespace elnevik
 
                 if (conexionInternet())
                 {
-                    Configuracion f0 = new Configuracion();
                     MessageBox.Show("No se ha podido acceder ha esta serie", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    f0.escribirValorPorLlaveJson("Estado", "N", llave);
+                    configuracion.escribirValorPorLlaveJson("Estado", "N", llave);
                 }
                 Console.WriteLine(ex.Message);
                 object[] datosCliente = { 0, "", "", "", "", "", "", "", "" };
@@ -233,20 +214,16 @@ namespace elnevik
         internal int aplicarRevocacion(string serieActual, string sitio)
         {
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-            WebProxy proxy = new WebProxy();
-            var handler = new HttpClientHandler
-            {
-            };
-            var Client = new HttpClient(handler);
+            var cliente = new HttpClient(new HttpClientHandler());
             try
             {
-                var result = Client.DeleteAsync(servidorCs + $"api/ApiseriesbySeries/{serieActual}").Result.Content.ReadAsStringAsync().Result;
-                dynamic array = JsonConvert.DeserializeObject(result);
+                var result = cliente.DeleteAsync(servidorCs + $"api/ApiseriesbySeries/{serieActual}").Result.Content.ReadAsStringAsync().Result;
+                dynamic datos = JsonConvert.DeserializeObject(result);
                 var content = new FormUrlEncodedContent(new Dictionary<string,string>() { { "llave", LLAVE_PAGINAWEBCS }, { "serie", serieActual }, { "sitio", sitio }, { "dispositivo", "1" } });
             
 
 
-                return int.Parse((string)array["Estatus"]);
+                return int.Parse((string)datos["Estatus"]);
             }
             catch (Exception ex)
             {
