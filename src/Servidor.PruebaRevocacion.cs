@@ -217,9 +217,9 @@ namespace elnevik
             var cliente = new HttpClient(new HttpClientHandler());
             try
             {
-                var result = cliente.DeleteAsync(servidorCs + $"api/ApiseriesbySeries/{serieActual}").Result.Content.ReadAsStringAsync().Result;
-                dynamic datos = JsonConvert.DeserializeObject(result);
                 var content = new FormUrlEncodedContent(new Dictionary<string,string>() { { "llave", LLAVE_PAGINAWEBCS }, { "serie", serieActual }, { "sitio", sitio }, { "dispositivo", "1" } });
+                var result = cliente.SendAsync(new HttpRequestMessage(HttpMethod.Delete, servidorCs + $"api/ApiseriesbySeries/{serieActual}") { Content = content }).Result.Content.ReadAsStringAsync().Result;
+                dynamic datos = JsonConvert.DeserializeObject(result);
             
 
 
