@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,6 +27,26 @@ namespace elnevik.Tests
 
             Assert.Equal("Campo numero de serie vacio. Intentos restantes: 4", mensajes[0]);
             Assert.Equal("No se ha encontrado esta serie. Intentos restantes: 3", mensajes[1]);
+        }
+
+        [Fact]
+        public void BuscarSerieConElServidorSinServicioNoRompeLaVentana()
+        {
+            string mensaje = null;
+            using (HttpListener sinServicio = Ventanas.SinServicio("api/datos-serie/"))
+            {
+                Ventanas.Ejecutar(() =>
+                {
+                    frmActivacion ventana = new frmActivacion(objetos);
+                    ventana.Show();
+                    Ventanas.Control(ventana, "tbNumeroSerie").Text = "AAAA-1111";
+                    Ventanas.Invocar(ventana, "tbNumeroSerie_KeyUp", new KeyEventArgs(Keys.Return));
+                    mensaje = Ventanas.Control(ventana, "lblMensaje").Text;
+                    ventana.Dispose();
+                });
+            }
+
+            Assert.Equal("No se ha encontrado esta serie. Intentos restantes: 4", mensaje);
         }
 
         [Fact]
