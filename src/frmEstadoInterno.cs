@@ -26,7 +26,10 @@ namespace elnevik
             }
             else
             {
-                new frmSininternet().ShowDialog();
+                using (frmSininternet sinInternet = new frmSininternet())
+                {
+                    sinInternet.ShowDialog();
+                }
                 mostrarDatos(datosArchivo());
             }
         }

@@ -1,5 +1,4 @@
 using System.Net;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,10 +16,7 @@ namespace elnevik.Tests
                 for (int inicio = 0; inicio < 2; inicio++)
                 {
                     frmEstado ventana = new frmEstado(new object[] { "EMPRESA", "CONTABILIDAD", Ventanas.LLAVE, 1 });
-                    //un servidor que no contesta: no hay conexion
-                    Servidor sinConexion = new Servidor();
-                    typeof(Servidor).GetField("servidorCs", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sinConexion, "http://127.0.0.1:9/");
-                    typeof(frmEstado).GetField("servidor", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ventana, sinConexion);
+                    Ventanas.SinConexion(ventana);
                     ventana.Show();
                     Label mensaje = (Label)Ventanas.Control(ventana, "lblMensaje");
                     mensajes[inicio] = mensaje.Visible ? mensaje.Text : "";
@@ -42,6 +38,20 @@ namespace elnevik.Tests
 
             Form ventana = Assert.IsType<frmEstadoInterno>(Assert.Single(dialogos));
             Assert.Equal("No se encontró la serie en el servidor.", Ventanas.Control(ventana, "lblMensaje").Text);
+        }
+
+        [Fact]
+        public void EstadoInternoSinInternetLiberaElAviso()
+        {
+            var dialogos = Ventanas.Ejecutar(() =>
+            {
+                frmEstadoInterno ventana = new frmEstadoInterno(new object[] { Ventanas.LLAVE, "EMPRESA", "CONTABILIDAD" });
+                Ventanas.SinConexion(ventana);
+                ventana.Show();
+                ventana.Dispose();
+            });
+
+            Assert.True(Assert.IsType<frmSininternet>(Assert.Single(dialogos)).IsDisposed);
         }
 
         [Fact]

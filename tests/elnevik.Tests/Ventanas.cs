@@ -95,6 +95,14 @@ namespace elnevik.Tests
             return escucha;
         }
 
+        //la ventana de estado consulta un servidor que no contesta: no hay conexion
+        public static void SinConexion(frmEstado ventana)
+        {
+            Servidor sinConexion = new Servidor();
+            typeof(Servidor).GetField("servidorCs", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sinConexion, "http://127.0.0.1:9/");
+            typeof(frmEstado).GetField("servidor", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ventana, sinConexion);
+        }
+
         public static void Invocar(Form ventana, string manejador, EventArgs argumentos)
         {
             ventana.GetType().GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ventana, new object[] { null, argumentos });
